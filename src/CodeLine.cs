@@ -3,17 +3,6 @@ using System.Windows.Forms;
 
 namespace RegisterMaschine
 {
-    public enum CodeType
-    {
-        UNKNOW,
-        JUMP,
-        WRITE,
-        DELETE,
-        STOP,
-        INIT_ALPH,
-        INIT_REG
-    }
-
     public class CodeLine
     {
 
