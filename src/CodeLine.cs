@@ -38,9 +38,9 @@ namespace RegisterMaschine
 
                 int findIndex;
 
-                // The stop check comes first and ignores case, so any line ending in "=s" is a
-                // stop even if it also starts with "b".
-                if (line.ToLower().EndsWith("=s"))
+                // The stop check comes first and ignores case, so a "b" line ending in "=s" is a
+                // stop; a register line such as "#R1=s" is not.
+                if (line.ToLower().StartsWith("b") && line.ToLower().EndsWith("=s"))
                 {
                     _codetype = CodeType.STOP;
                 }
@@ -72,9 +72,9 @@ namespace RegisterMaschine
                 else if (line.StartsWith("#A={"))
                 {
                     // Only the exact uppercase prefix "#A={" matches; values are split on commas
-                    // and keep any spaces after them.
+                    // and trimmed of spaces around them.
                     string paramString = line.TrimStart('#').TrimStart('A').TrimStart('=').TrimStart('{').TrimEnd('}').Trim(' ');
-                    _params = paramString.Split(',');
+                    _params = Array.ConvertAll(paramString.Split(','), p => p.Trim());
                     _codetype = CodeType.INIT_ALPH;
                 }
                 else if (line.ToLower().StartsWith("#r"))
@@ -102,9 +102,10 @@ namespace RegisterMaschine
             }
             catch
             {
-                // Any parse failure ends here, so the type stays UNKNOW and the error is only
-                // visible through Comment.
+                // Any parse failure ends here and is thrown again with the line, so a broken line
+                // stops the load instead of being skipped and shifting the jump targets.
                 _comment = "Syntax Error";
+                throw new Exception(_comment + ": " + _line);
             }
         }
 
@@ -117,7 +118,7 @@ namespace RegisterMaschine
             if (_params.Length == 2)
             {
 
-                if (_params[1] == "0")
+                if (_params[1].Trim() == "0")
                 {
                     _codetype = CodeType.DELETE;
                 }
@@ -129,7 +130,7 @@ namespace RegisterMaschine
             else if (_params.Length > 2)
                 _codetype = CodeType.JUMP;
             else
-                _codetype = CodeType.UNKNOW;
+                throw new Exception("CodeLine SytaxError");
         }
     }
 }

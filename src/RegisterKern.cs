@@ -159,8 +159,9 @@ namespace RegisterMaschine
 
                 case CodeType.DELETE :
                     // Removes the first character, which matches one symbol only when symbols are
-                    // single characters.
-                    registers[int.Parse(CurrentCodeLine.Params[0])] = registers[int.Parse(CurrentCodeLine.Params[0])].Substring(1);
+                    // single characters. An empty register keeps its end mark "@".
+                    if (registers[int.Parse(CurrentCodeLine.Params[0])] != "@")
+                        registers[int.Parse(CurrentCodeLine.Params[0])] = registers[int.Parse(CurrentCodeLine.Params[0])].Substring(1);
                     currentCodeLineNumber++;
                     break;
             }
