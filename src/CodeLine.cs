@@ -111,14 +111,14 @@ namespace RegisterMaschine
 
         private void CreateParams(string code)
         {
-            _params = code.Trim(new char[] { '(', ')', ' ' }).Split(',');
+            _params = Array.ConvertAll(code.Trim(new char[] { '(', ')', ' ' }).Split(','), p => p.Trim());
 
             // Two parameters with "0" second are a delete, e.g. "(1,0)"; any other second value
             // writes. Three or more make a jump.
             if (_params.Length == 2)
             {
 
-                if (_params[1].Trim() == "0")
+                if (_params[1] == "0")
                 {
                     _codetype = CodeType.DELETE;
                 }
