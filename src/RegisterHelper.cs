@@ -12,8 +12,7 @@ namespace RegisterMaschine
         /// </summary>
         public static string[] ConvertToCode(string input)
         {
-            string codeToSplit = input;
-            string[] lines = codeToSplit.Split(new char[] { '\r', '\n' });
+            string[] lines = input.Split(new char[] { '\r', '\n' });
             ArrayList list = new ArrayList();
 
 
@@ -31,8 +30,7 @@ namespace RegisterMaschine
         /// </summary>
         public static string[] ConvertToRunableCode(string input)
         {
-            string codeToSplit = input;
-            string[] lines = codeToSplit.Split(new char[] { '\r', '\n' });
+            string[] lines = input.Split(new char[] { '\r', '\n' });
             ArrayList list = new ArrayList();
 
 

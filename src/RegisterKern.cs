@@ -51,10 +51,9 @@ namespace RegisterMaschine
 
         public RegisterKern(string code)
         {
-            string codeToSplit = code;
             // Splitting on both '\r' and '\n' leaves an empty entry between them on CRLF text;
             // those lines are dropped as UNKNOW below.
-            string[] lines = codeToSplit.Split(new char[] { '\r', '\n' });
+            string[] lines = code.Split(new char[] { '\r', '\n' });
         
             CodeLines.Clear();
             RunCodeLines.Clear();
