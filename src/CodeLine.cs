@@ -18,7 +18,7 @@ namespace RegisterMaschine
 
         public string Comment { get { return _comment; } }
 
-        private CodeType _codetype = new CodeType();
+        private CodeType _codetype = CodeType.UNKNOW;
 
         private string _line;
 
