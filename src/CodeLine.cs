@@ -103,8 +103,7 @@ namespace RegisterMaschine
             {
                 // Any parse failure ends here and is thrown again with the line, so a broken line
                 // stops the load instead of being skipped and shifting the jump targets.
-                _comment = "Syntax Error";
-                throw new Exception(_comment + ": " + _line);
+                throw new Exception("Syntax Error: " + _line);
             }
         }
 
